@@ -31,13 +31,12 @@ namespace guiMARK2
             //catching error.
             try
             {
-                // An invalid name shows a message box but does not return, so execution goes on to
-                // Open() with the default port name still in place.
                 myport.PortName = port_name.Text;//using textbox. if compile time is different use that text id instead
             }
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -67,6 +66,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -93,6 +93,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -119,6 +120,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -145,6 +147,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -172,6 +175,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -198,6 +202,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -224,6 +229,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -251,6 +257,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -312,6 +319,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -339,6 +347,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -369,6 +378,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -400,6 +410,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -431,6 +442,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
@@ -473,6 +485,7 @@ namespace guiMARK2
             catch (Exception err)
             {
                 MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return;
             }
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 

@@ -1,8 +1,0 @@
-using System.Windows.Forms;
-
-namespace guiMARK2
-{
-    public partial class Form1 : Form
-    {
-    }
-}
