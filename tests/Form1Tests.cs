@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,6 +27,23 @@ namespace guiMARK2.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>
+        /// Brings the control's tab to the front, as a user must before using it.
+        /// </summary>
+        T OnTab<T>(string name) where T : Control
+        {
+            T control = Find<T>(name);
+            Find<TabControl>("tabControl1").SelectedTab = (TabPage)control.Parent;
+            return control;
+        }
+
+        Board StartBoard()
+        {
+            var board = new Board();
+            Find<TextBox>("port_name").Text = board.PortName;
+            return board;
+        }
+
         [Fact]
         public void SameAsBoxesCopyT1ToT4IntoT5ToT8()
         {
@@ -34,6 +52,58 @@ namespace guiMARK2.Tests
                 Find<TextBox>("t" + i).Text = "1" + i;
                 Find<CheckBox>("checkBox" + i).Checked = true;
                 Assert.Equal("1" + i, Find<TextBox>("t" + (i + 4)).Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("t1btn", "t1", "t1250")]
+        [InlineData("t2btn", "t2", "t2250")]
+        [InlineData("t3btn", "t3", "t3250")]
+        [InlineData("t4btn", "t4", "t4250")]
+        [InlineData("t5btn", "t5", "t5250")]
+        [InlineData("t6btn", "t6", "t6250")]
+        [InlineData("t7btn", "t7", "t7250")]
+        [InlineData("t8btn", "t8", "t8250")]
+        [InlineData("spdbtn", "speed", "spd250")]
+        [InlineData("spdbtn2", "speed2", "sed250")]
+        [InlineData("settempbtn", "templevel", "tmp250")]
+        [InlineData("button1", null, "pmp")]
+        [InlineData("cambtn", null, "c")]
+        public void ButtonSendsItsCommandToTheBoard(string button, string box, string command)
+        {
+            using (Board board = StartBoard())
+            {
+                if (box != null)
+                {
+                    Find<TextBox>(box).Text = "250";
+                }
+                OnTab<Button>(button).PerformClick();
+                Assert.Equal(command, board.NextLine());
+            }
+        }
+
+        [Fact]
+        public void CameraAngleTrackBarSendsItsValueAsALine()
+        {
+            using (Board board = StartBoard())
+            {
+                TrackBar angle = OnTab<TrackBar>("trackBar1");
+                angle.Value = 135;
+                // Scroll is raised only from the protected OnScroll, as a drag does.
+                typeof(TrackBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(angle, new object[] { EventArgs.Empty });
+                Assert.Equal("135\\n", board.NextLine());
+            }
+        }
+
+        [Fact]
+        public void StatusButtonShowsTheBoardsStatusLine()
+        {
+            using (Board board = StartBoard())
+            {
+                TextBox status = Find<TextBox>("status");
+                status.Text = "old status";
+                OnTab<Button>("statusbtn").PerformClick();
+                Assert.Equal(board.NextLine(), status.Text);
             }
         }
     }
