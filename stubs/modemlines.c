@@ -33,7 +33,6 @@ int ioctl(int fd, unsigned long request, ...)
         {
             *(int *)arg = 0;
         }
-        errno = 0;
         return 0;
     }
     return result;
