@@ -28,14 +28,14 @@ def main(path):
     command = None
     while True:
         events = dict(poller.poll(50)).get(master, 0)
+        # All but a bare hang-up means the program holds the port, or held it since the last poll.
+        if command is None and events != select.POLLHUP:
+            command, opened, answered = b"", time.monotonic(), False
         if events & select.POLLIN:
             try:
-                data = os.read(master, 4096)
+                command += os.read(master, 4096)
             except OSError:
-                data = b""
-            if command is None:
-                command, opened, answered = b"", time.monotonic(), False
-            command += data
+                pass
         if events & select.POLLHUP:
             # The program closed the port: what came is one command.
             if command:
@@ -48,8 +48,6 @@ def main(path):
             command = None
             # poll() returns at once while no one holds the port.
             time.sleep(0.01)
-        elif command is None:
-            command, opened, answered = b"", time.monotonic(), False
         elif not command and not answered and time.monotonic() - opened > 0.3:
             line = "Temperature %s C, pump runs %d" % (temperature, pump_runs)
             os.write(master, (line + "\n").encode())
