@@ -15,6 +15,24 @@ namespace guiMARK2
         }
 
         /// <summary>
+        /// Opens myport. A port that is missing or held by another program shows a message box
+        /// and gives false, so the click sends nothing.
+        /// </summary>
+        private bool OpenPort()
+        {
+            try
+            {
+                myport.Open();//opening the port
+            }
+            catch (Exception err)
+            {
+                MessageBox.Show(err.Message, "Enter COM Port detail ");
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Each click opens a new port, writes one command and closes it, so nothing stays open
         /// between clicks; the device must be able to take a command from a freshly opened port.
         /// The frame is "t1" plus the raw text of t1 with no terminator, so an entry of 250 goes
@@ -42,9 +60,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            // Open() throws if the port is missing or held by another program, and nothing here
-            // catches it.
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t1" + t1.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -72,7 +91,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t2" + t2.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -99,7 +121,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t3" + t3.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -126,7 +151,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t4" + t4.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -153,7 +181,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t5" + t5.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -181,7 +212,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t6" + t6.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -208,7 +242,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t7" + t7.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -235,7 +272,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "t8" + t8.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -263,7 +303,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "spd" + speed.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -325,7 +368,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "tmp" + templevel.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -353,7 +399,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "pmp";
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -384,7 +433,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the port
+            if (!OpenPort())
+            {
+                return;
+            }
 
             // Right after a successful Open() this check is always true, so it does not guard
             // against anything.
@@ -416,7 +468,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "c";
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port
@@ -447,13 +502,26 @@ namespace guiMARK2
             myport.Parity = Parity.None;//parity bit setup
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
+            myport.ReadTimeout = 5000;//wait 5 s at most for the status line
 
-            myport.Open();//opening the port
+            if (!OpenPort())
+            {
+                return;
+            }
            
-            // ReadLine blocks the UI thread until a full line arrives, using the default timeout,
-            // which waits with no limit. Only bytes that reach the port after Open() are seen, so
-            // the device has to send after the port opens, since nothing here asks for a reply.
-            tempdata = myport.ReadLine();
+            // ReadLine blocks the UI thread until a full line arrives, for at most ReadTimeout.
+            // Only bytes that reach the port after Open() are seen, so the device has to send
+            // after the port opens, since nothing here asks for a reply.
+            try
+            {
+                tempdata = myport.ReadLine();
+            }
+            catch (TimeoutException err)
+            {
+                myport.Close();//close the port
+                MessageBox.Show(err.Message, "No status from the device ");
+                return;
+            }
             // This already runs on the UI thread, so Invoke simply calls displaydata_event
             // synchronously; the reply goes through the tempdata field.
             this.Invoke(new EventHandler(displaydata_event));
@@ -491,7 +559,10 @@ namespace guiMARK2
             myport.DataBits = 8;//setting up how many bits in each "word". 7 bit is used in binary as 128 characters. 
             myport.StopBits = StopBits.One;//stop bit setup. in binary sometime 2 stop bits is there.(sending 10)
 
-            myport.Open();//opening the portS
+            if (!OpenPort())
+            {
+                return;
+            }
             string op = "sed" + speed2.Text;
             myport.Write(op);//writing on port so op command would get excuted
             myport.Close();//closing port

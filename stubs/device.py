@@ -1,10 +1,11 @@
 #!/usr/bin/env python3
 """Stand-in for the rig's controller board, on a pseudo-terminal in place of its serial port.
 
-Run as: python3 stubs/device.py PATH, then type PATH into PORTNAME. The bytes that arrive
-between the program opening the port and closing it are one command, printed on a line of its
-own (a newline in it shown as \\n). When the port is opened and nothing arrives for about 0.3 s,
-it sends one status line, built from the temperature last set with tmp and the count of pmp.
+Run as: python3 stubs/device.py PATH [--silent], then type PATH into PORTNAME. The bytes that
+arrive between the program opening the port and closing it are one command, printed on a line of
+its own (a newline in it shown as \\n). When the port is opened and nothing arrives for about
+0.3 s, it sends one status line, built from the temperature last set with tmp and the count of
+pmp; with --silent it never does, as a board that is busy or not yet running.
 """
 import os
 import select
@@ -13,7 +14,7 @@ import time
 import tty
 
 
-def main(path):
+def main(path, silent):
     master, slave = os.openpty()
     tty.setraw(slave)
     if os.path.lexists(path):
@@ -48,7 +49,7 @@ def main(path):
             command = None
             # poll() returns at once while no one holds the port.
             time.sleep(0.01)
-        elif not command and not answered and time.monotonic() - opened > 0.3:
+        elif not silent and not command and not answered and time.monotonic() - opened > 0.3:
             line = "Temperature %s C, pump runs %d" % (temperature, pump_runs)
             os.write(master, (line + "\n").encode())
             print(line, flush=True)
@@ -56,4 +57,4 @@ def main(path):
 
 
 if __name__ == "__main__":
-    main(sys.argv[1])
+    main(sys.argv[1], "--silent" in sys.argv[2:])

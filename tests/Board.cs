@@ -17,14 +17,17 @@ namespace guiMARK2.Tests
         Process device;
         BlockingCollection<string> lines = new BlockingCollection<string>();
 
-        public Board()
+        /// <summary>
+        /// A silent board sends no status line.
+        /// </summary>
+        public Board(bool silent = false)
         {
             string root = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(root, "stubs", "device.py")))
             {
                 root = Path.GetDirectoryName(root.TrimEnd('/'));
             }
-            var start = new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs", "device.py") + "\" " + PortName);
+            var start = new ProcessStartInfo("python3", "\"" + Path.Combine(root, "stubs", "device.py") + "\" " + PortName + (silent ? " --silent" : ""));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             device = Process.Start(start);

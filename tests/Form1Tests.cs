@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -37,11 +39,37 @@ namespace guiMARK2.Tests
             return control;
         }
 
-        Board StartBoard()
+        Board StartBoard(bool silent = false)
         {
-            var board = new Board();
+            var board = new Board(silent);
             Find<TextBox>("port_name").Text = board.PortName;
             return board;
+        }
+
+        /// <summary>
+        /// Clicks the button and closes the message box that the click shows; gives its caption,
+        /// or null when none was shown.
+        /// </summary>
+        string ClickPastMessageBox(Button button)
+        {
+            string caption = null;
+            var closer = new Timer();
+            closer.Interval = 100;
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form shown in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (shown != form)
+                    {
+                        caption = shown.Text;
+                        shown.Close();
+                    }
+                }
+            };
+            closer.Start();
+            button.PerformClick();
+            closer.Dispose();
+            return caption;
         }
 
         [Fact]
@@ -83,6 +111,13 @@ namespace guiMARK2.Tests
         }
 
         [Fact]
+        public void MissingPortShowsAMessage()
+        {
+            Find<TextBox>("port_name").Text = Path.Combine(Path.GetTempPath(), "no-board-" + Guid.NewGuid().ToString("N"));
+            Assert.Equal("Enter COM Port detail ", ClickPastMessageBox(OnTab<Button>("t1btn")));
+        }
+
+        [Fact]
         public void CameraAngleTrackBarSendsItsValueAsALine()
         {
             using (Board board = StartBoard())
@@ -104,6 +139,20 @@ namespace guiMARK2.Tests
                 status.Text = "old status";
                 OnTab<Button>("statusbtn").PerformClick();
                 Assert.Equal(board.NextLine(), status.Text);
+            }
+        }
+
+        [Fact]
+        public void SilentBoardGivesUpTheStatusAndFreesThePort()
+        {
+            using (Board board = StartBoard(true))
+            {
+                TextBox status = Find<TextBox>("status");
+                Assert.Equal("No status from the device ", ClickPastMessageBox(OnTab<Button>("statusbtn")));
+                Assert.Equal("", status.Text);
+                // The board takes a command only once no one holds the port.
+                OnTab<Button>("t1btn").PerformClick();
+                Assert.Equal("t1", board.NextLine());
             }
         }
     }
