@@ -131,7 +131,7 @@ namespace guiMARK2
             this.cambtn.TabIndex = 1;
             this.cambtn.Text = "Control Camera Angle";
             this.cambtn.UseVisualStyleBackColor = true;
-            this.cambtn.Click += new System.EventHandler(this.button3_Click);
+            this.cambtn.Click += new System.EventHandler(this.cambtn_Click);
             // 
             // trackBar1
             // 
@@ -384,7 +384,7 @@ namespace guiMARK2
             this.t1btn.TabIndex = 17;
             this.t1btn.Text = "Enter T1";
             this.t1btn.UseVisualStyleBackColor = true;
-            this.t1btn.Click += new System.EventHandler(this.button1_Click);
+            this.t1btn.Click += new System.EventHandler(this.t1btn_Click);
             // 
             // checkBox3
             // 

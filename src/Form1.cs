@@ -38,7 +38,7 @@ namespace guiMARK2
         /// The frame is "t1" plus the raw text of t1 with no terminator, so an entry of 250 goes
         /// out as "t1250" and an empty box sends just "t1".
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void t1btn_Click(object sender, EventArgs e)
         {
             //pinmode write mode(setup)
             myport = new SerialPort();
@@ -450,7 +450,7 @@ namespace guiMARK2
         /// <summary>
         /// Bound to the "Control Camera Angle" button; it sends the bare command "c".
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void cambtn_Click(object sender, EventArgs e)
         {
             myport = new SerialPort();
             myport.BaudRate = 9600;//setup the baudrate........
