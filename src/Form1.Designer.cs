@@ -41,7 +41,7 @@ namespace guiMARK2
             this.label1 = new System.Windows.Forms.Label();
             this.templevel = new System.Windows.Forms.TextBox();
             this.settempbtn = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.pumpbtn = new System.Windows.Forms.Button();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.speed2 = new System.Windows.Forms.TextBox();
             this.spdbtn2 = new System.Windows.Forms.Button();
@@ -151,7 +151,7 @@ namespace guiMARK2
             this.tabPage2.Controls.Add(this.label1);
             this.tabPage2.Controls.Add(this.templevel);
             this.tabPage2.Controls.Add(this.settempbtn);
-            this.tabPage2.Controls.Add(this.button1);
+            this.tabPage2.Controls.Add(this.pumpbtn);
             this.tabPage2.Location = new System.Drawing.Point(4, 25);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -203,15 +203,15 @@ namespace guiMARK2
             this.settempbtn.UseVisualStyleBackColor = true;
             this.settempbtn.Click += new System.EventHandler(this.settempbtn_Click);
             // 
-            // button1
+            // pumpbtn
             // 
-            this.button1.Location = new System.Drawing.Point(249, 161);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(157, 50);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Pump ON for a while";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_1);
+            this.pumpbtn.Location = new System.Drawing.Point(249, 161);
+            this.pumpbtn.Name = "pumpbtn";
+            this.pumpbtn.Size = new System.Drawing.Size(157, 50);
+            this.pumpbtn.TabIndex = 0;
+            this.pumpbtn.Text = "Pump ON for a while";
+            this.pumpbtn.UseVisualStyleBackColor = true;
+            this.pumpbtn.Click += new System.EventHandler(this.pumpbtn_Click);
             // 
             // tabPage1
             // 
@@ -503,7 +503,7 @@ namespace guiMARK2
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox templevel;
         private System.Windows.Forms.Button settempbtn;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button pumpbtn;
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.Button t6btn;
         private System.Windows.Forms.Button t5btn;

@@ -381,7 +381,7 @@ namespace guiMARK2
         /// Sends the bare command "pmp" with no argument; the "for a while" in the button text
         /// means the duration is decided on the device side.
         /// </summary>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void pumpbtn_Click(object sender, EventArgs e)
         {
             myport = new SerialPort();
             myport.BaudRate = 9600;//setup the baudrate........

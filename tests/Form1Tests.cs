@@ -95,7 +95,7 @@ namespace guiMARK2.Tests
         [InlineData("spdbtn", "speed", "spd250")]
         [InlineData("spdbtn2", "speed2", "sed250")]
         [InlineData("settempbtn", "templevel", "tmp250")]
-        [InlineData("button1", null, "pmp")]
+        [InlineData("pumpbtn", null, "pmp")]
         [InlineData("cambtn", null, "c")]
         public void ButtonSendsItsCommandToTheBoard(string button, string box, string command)
         {
